@@ -19,10 +19,8 @@ public class VisibleBG : MonoBehaviour
     /// </summary>
     public virtual bool OnMouseDown()
     {
-        var flag = true;
-        var flag2 = myCheck == flag;
         bool result;
-        if (flag2)
+        if (myCheck)
         {
             myCheck = false;
             result = myCheck;
